@@ -1,0 +1,7 @@
+namespace AlvoLio
+{
+    public class Product
+    {
+        public string pd_title { get; set; }
+    }
+}
