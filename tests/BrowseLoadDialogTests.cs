@@ -157,5 +157,15 @@ namespace AlvoLio.Tests
                 Console.SetOut(console);
             }
         }
+
+        [Test]
+        public void PressOnTheTitleBarLeavesTheDialogOpen()
+        {
+            Panel titleBar = Field<Panel>("panelTop2");
+            typeof(Control).GetMethod("OnMouseDown", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(titleBar, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 50, 10, 0) });
+            Assert.IsFalse(dialog.IsDisposed);
+            Assert.IsTrue(dialog.CancelProcess);
+        }
     }
 }
