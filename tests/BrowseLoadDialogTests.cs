@@ -44,12 +44,15 @@ namespace AlvoLio.Tests
             timer = new Timer { Interval = 100 };
             timer.Tick += delegate
             {
+                List<Form> open = new List<Form>();
                 foreach (Form form in Application.OpenForms)
                     if (form != dialog && form.Visible)
-                    {
-                        closed.Add(form.Text);
-                        form.BeginInvoke(new MethodInvoker(form.Close));
-                    }
+                        open.Add(form);
+                foreach (Form form in open)
+                {
+                    closed.Add(form.Text);
+                    form.Close();
+                }
             };
             timer.Start();
             Field<Button>(button).PerformClick();
