@@ -64,6 +64,7 @@ namespace AlvoLio
                     EDBFilePath = ofd.FileName;
                     txtFilePath.Text = EDBFilePath;
                 }
+                ofd.Dispose();
             }else if(FileRecoveryType == PASdEW0TmwT4l3ncuI.bOSW2KiiV1vdDOmkpR.Wi51yHud0K(0)){
                 OpenFileDialog ofd = new OpenFileDialog();
                 ofd.Filter = PASdEW0TmwT4l3ncuI.bOSW2KiiV1vdDOmkpR.Wi51yHud0K(158);
@@ -74,6 +75,7 @@ namespace AlvoLio
                     OSTFilePath = ofd.FileName;
                     txtFilePath.Text = OSTFilePath;
                 }
+                ofd.Dispose();
             }else if (FileRecoveryType == PASdEW0TmwT4l3ncuI.bOSW2KiiV1vdDOmkpR.Wi51yHud0K(292))
             {
                 OpenFileDialog ofd = new OpenFileDialog();
@@ -85,6 +87,7 @@ namespace AlvoLio
                     PSTFilePath = ofd.FileName;
                     txtFilePath.Text = PSTFilePath;
                 }
+                ofd.Dispose();
             }else if (FileRecoveryType == PASdEW0TmwT4l3ncuI.bOSW2KiiV1vdDOmkpR.Wi51yHud0K(436))
             {
                 OpenFileDialog ofd = new OpenFileDialog();
@@ -96,6 +99,7 @@ namespace AlvoLio
                     NSFFilePath = ofd.FileName;
                     txtFilePath.Text = NSFFilePath;
                 }
+                ofd.Dispose();
             }
             else if (FileRecoveryType == PASdEW0TmwT4l3ncuI.bOSW2KiiV1vdDOmkpR.Wi51yHud0K(596))
             {
@@ -108,6 +112,7 @@ namespace AlvoLio
                     MBOXFolderPath = fbd.SelectedPath;
                     txtFilePath.Text = MBOXFolderPath;
                 }
+                fbd.Dispose();
             }
             else if (FileRecoveryType == PASdEW0TmwT4l3ncuI.bOSW2KiiV1vdDOmkpR.Wi51yHud0K(608))
             {
@@ -118,6 +123,7 @@ namespace AlvoLio
                     EMLFolderPath = fbd.SelectedPath;
                     txtFilePath.Text = EMLFolderPath;
                 }
+                fbd.Dispose();
             }
             else if (FileRecoveryType == PASdEW0TmwT4l3ncuI.bOSW2KiiV1vdDOmkpR.Wi51yHud0K(618))
             {
@@ -128,6 +134,7 @@ namespace AlvoLio
                     MSGFolderPath = fbd.SelectedPath;
                     txtFilePath.Text = MSGFolderPath;
                 }
+                fbd.Dispose();
             }
             else {
                 // An unmatched type falls back to the same filter, title and EDBFilePath as the
@@ -143,6 +150,7 @@ namespace AlvoLio
                     EDBFilePath = ofd.FileName;
                     txtFilePath.Text = EDBFilePath;
                 }
+                ofd.Dispose();
             }
         }
 
@@ -157,6 +165,7 @@ namespace AlvoLio
                 EDBTempPath = fbd.SelectedPath;
                 txtTempPath.Text = EDBTempPath;
             }
+            fbd.Dispose();
         }
 
         private void BrowseLoadDialog_Load(object sender, EventArgs e)
