@@ -184,7 +184,6 @@ namespace AlvoLio
             // before showing the dialog are overwritten here.
             FileRecoveryType = PASdEW0TmwT4l3ncuI.bOSW2KiiV1vdDOmkpR.Wi51yHud0K(0);
             advanceRecovery = true;
-            FileRecoveryType = PASdEW0TmwT4l3ncuI.bOSW2KiiV1vdDOmkpR.Wi51yHud0K(0);
             lblINFO.Text = PASdEW0TmwT4l3ncuI.bOSW2KiiV1vdDOmkpR.Wi51yHud0K(628);
         }
 
